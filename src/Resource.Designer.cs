@@ -44,6 +44,12 @@ namespace ninetyBallBingo {
 			// aapt resource value: 0x7f040007
 			public const int shownewnumber = 2130968583;
 			
+			// aapt resource value: 0x7f040008
+			public const int fadeinandout = 2130968584;
+			
+			// aapt resource value: 0x7f040009
+			public const int fadeout = 2130968585;
+			
 			static Animation() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -202,6 +208,21 @@ namespace ninetyBallBingo {
 			// aapt resource value: 0x7f050014
 			public const int white = 2131034132;
 			
+			// aapt resource value: 0x7f05001d
+			public const int base_color_for_box_blank_before_won = 2131034141;
+			
+			// aapt resource value: 0x7f05001e
+			public const int base_color_for_text = 2131034142;
+			
+			// aapt resource value: 0x7f05001f
+			public const int dark_color_for_text = 2131034143;
+			
+			// aapt resource value: 0x7f050020
+			public const int displayTextBlue = 2131034144;
+			
+			// aapt resource value: 0x7f050021
+			public const int displayTextBlue2 = 2131034145;
+			
 			static Color() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -262,6 +283,18 @@ namespace ninetyBallBingo {
 			
 			// aapt resource value: 0x7f060010
 			public const int ticket_win = 2131230736;
+			
+			// aapt resource value: 0x7f080011
+			public const int ball_number_place_holder_font = 2131230737;
+			
+			// aapt resource value: 0x7f080012
+			public const int ball_number_place_holder_font_txt = 2131230738;
+			
+			// aapt resource value: 0x7f080013
+			public const int fadeTextNumber = 2131230739;
+			
+			// aapt resource value: 0x7f080014
+			public const int ticketTextNumber = 2131230740;
 			
 			static Dimension() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -482,6 +515,18 @@ namespace ninetyBallBingo {
 			
 			// aapt resource value: 0x7f020045
 			public const int winnersLogo = 2130837573;
+			
+			// aapt resource value: 0x7f020046
+			public const int close_place_holder = 2130837574;
+			
+			// aapt resource value: 0x7f020047
+			public const int new_game_board = 2130837575;
+			
+			// aapt resource value: 0x7f020048
+			public const int number_display_anim = 2130837576;
+			
+			// aapt resource value: 0x7f020049
+			public const int open_place_holder = 2130837577;
 			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -2014,6 +2059,96 @@ namespace ninetyBallBingo {
 			// aapt resource value: 0x7f0901de
 			public const int xt3r3c9 = 2131296734;
 			
+			// aapt resource value: 0x7f0901fb
+			public const int adBanner = 2131296763;
+			
+			// aapt resource value: 0x7f0901fc
+			public const int adView = 2131296764;
+			
+			// aapt resource value: 0x7f0901fd
+			public const int adView1 = 2131296765;
+			
+			// aapt resource value: 0x7f0901fe
+			public const int back_button = 2131296766;
+			
+			// aapt resource value: 0x7f0901ff
+			public const int BBButtton = 2131296767;
+			
+			// aapt resource value: 0x7f090200
+			public const int bordNewGAme = 2131296768;
+			
+			// aapt resource value: 0x7f090201
+			public const int bordNewGAmeS1 = 2131296769;
+			
+			// aapt resource value: 0x7f090202
+			public const int bordNewGAmeS2 = 2131296770;
+			
+			// aapt resource value: 0x7f090203
+			public const int bordNewGAmeS3 = 2131296771;
+			
+			// aapt resource value: 0x7f090204
+			public const int bordNewGAmeS4 = 2131296772;
+			
+			// aapt resource value: 0x7f090205
+			public const int daubelook = 2131296773;
+			
+			// aapt resource value: 0x7f090206
+			public const int daubelook_states1 = 2131296774;
+			
+			// aapt resource value: 0x7f090207
+			public const int daubelook_states2 = 2131296775;
+			
+			// aapt resource value: 0x7f090208
+			public const int daubelook_states3 = 2131296776;
+			
+			// aapt resource value: 0x7f090209
+			public const int daubelook_states4 = 2131296777;
+			
+			// aapt resource value: 0x7f09020a
+			public const int drawButton = 2131296778;
+			
+			// aapt resource value: 0x7f09020b
+			public const int exitButton = 2131296779;
+			
+			// aapt resource value: 0x7f09020c
+			public const int IdReturn = 2131296780;
+			
+			// aapt resource value: 0x7f09020d
+			public const int markerButton = 2131296781;
+			
+			// aapt resource value: 0x7f09020e
+			public const int markerPhoto = 2131296782;
+			
+			// aapt resource value: 0x7f09020f
+			public const int numberDisplaye = 2131296783;
+			
+			// aapt resource value: 0x7f090210
+			public const int numberDisplaye1 = 2131296784;
+			
+			// aapt resource value: 0x7f090211
+			public const int numberDisplaye2 = 2131296785;
+			
+			// aapt resource value: 0x7f090212
+			public const int numberDisplaye3 = 2131296786;
+			
+			// aapt resource value: 0x7f090213
+			public const int numberDisplaye4 = 2131296787;
+			
+			// aapt resource value: 0x7f090214
+			public const int playstore_button = 2131296788;
+			
+			// aapt resource value: 0x7f090215
+			public const int print_tickets_button = 2131296789;
+			
+			// aapt resource value: 0x7f090216
+			public const int prizeList1 = 2131296790;
+			
+			// aapt resource value: 0x7f090217
+			public const int prizeList2 = 2131296791;
+			
+			// aapt resource value: 0x7f090218
+			public const int prizeList3 = 2131296792;
+			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -2057,6 +2192,24 @@ namespace ninetyBallBingo {
 			
 			// aapt resource value: 0x7f030006
 			public const int winners = 2130903046;
+			
+			// aapt resource value: 0x7f030007
+			public const int GenerateLayout = 2130903047;
+			
+			// aapt resource value: 0x7f030008
+			public const int HelpPage = 2130903048;
+			
+			// aapt resource value: 0x7f030009
+			public const int Main = 2130903049;
+			
+			// aapt resource value: 0x7f03000a
+			public const int option_drawn = 2130903050;
+			
+			// aapt resource value: 0x7f03000b
+			public const int option_view_1 = 2130903051;
+			
+			// aapt resource value: 0x7f03000c
+			public const int PrintPage = 2130903052;
 			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -2262,6 +2415,63 @@ namespace ninetyBallBingo {
 			
 			// aapt resource value: 0x7f07002c
 			public const int yes = 2131099692;
+			
+			// aapt resource value: 0x7f060041
+			public const int cancel = 2131099713;
+			
+			// aapt resource value: 0x7f060042
+			public const int dialogNegative = 2131099714;
+			
+			// aapt resource value: 0x7f060043
+			public const int dialogPositive = 2131099715;
+			
+			// aapt resource value: 0x7f060044
+			public const int msg_BB = 2131099716;
+			
+			// aapt resource value: 0x7f060045
+			public const int msg_lostConnection = 2131099717;
+			
+			// aapt resource value: 0x7f060046
+			public const int neutral = 2131099718;
+			
+			// aapt resource value: 0x7f060047
+			public const int ok = 2131099719;
+			
+			// aapt resource value: 0x7f060048
+			public const int quitMessage = 2131099720;
+			
+			// aapt resource value: 0x7f060049
+			public const int quitTitle = 2131099721;
+			
+			// aapt resource value: 0x7f06004a
+			public const int rowFull = 2131099722;
+			
+			// aapt resource value: 0x7f06004b
+			public const int rsDBLWin = 2131099723;
+			
+			// aapt resource value: 0x7f06004c
+			public const int rsRowWin = 2131099724;
+			
+			// aapt resource value: 0x7f06004d
+			public const int save_text = 2131099725;
+			
+			// aapt resource value: 0x7f06004e
+			public const int save_title = 2131099726;
+			
+			// aapt resource value: 0x7f06004f
+			public const int ticketFull = 2131099727;
+			
+			// aapt resource value: 0x7f060050
+			public const int tiGenWin = 2131099728;
+			
+			// aapt resource value: 0x7f060051
+			public const int title_BB = 2131099729;
+			
+			// aapt resource value: 0x7f060052
+			public const int title_lostConnection = 2131099730;
+			
+			// aapt resource value: 0x7f060053
+			public const int twoRowsFull = 2131099731;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

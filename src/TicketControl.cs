@@ -15,7 +15,6 @@ using Android.Widget;
 using Android.OS;
 using Android.Views.Animations;
 using Android.Gms.Ads;
-using rngtools;
 using ninetyBallBingo.rng;
 using ninetyBallBingo.rng.ad;
 
@@ -50,7 +49,7 @@ namespace ninetyBallBingo
         /// generateTickets and checkReceivedNumbers build the same keys, so the format must stay in
         /// step with the layout ids.
         /// </summary>
-        private Dictionary<string, ticketElemnt> tickets = new Dictionary<string, ticketElemnt>();
+        private Dictionary<string, boardElemnt> tickets = new Dictionary<string, boardElemnt>();
         private string _playerName;
         /// <summary>
         /// Number of the last packet acted on. A packet whose number equals it is dropped, so the
@@ -67,7 +66,7 @@ namespace ninetyBallBingo
         private Shader displayTextShader;
         private Thread receiveThread;
         private Socket socketSendT = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-        private IPEndPoint endPointServerT = new IPEndPoint(IPAddress.Broadcast, 5637);
+        private IPEndPoint endPointServerT = new IPEndPoint(NetworkSetting.SendAddress, 5637);
         private System.Net.Sockets.UdpClient udpClient = new UdpClient(5636);
         private System.Net.IPEndPoint endPointClient = new IPEndPoint(IPAddress.Any, 5636);
         private Dictionary<int, TicketWinnings> ticketWins = new Dictionary<int, TicketWinnings>();
@@ -84,7 +83,7 @@ namespace ninetyBallBingo
 
 			#region Button dictionary
 
-			ticketElemnt single = new ticketElemnt();
+			boardElemnt single = new boardElemnt();
             try
             {
 			for(int strip = 1; strip < 4; strip++)
@@ -99,7 +98,7 @@ namespace ninetyBallBingo
                             // in the empty catch, leaving later cells out of the dictionary.
                             int itemsText = (int)typeof(Resource.Id).GetField("tt" + strip + "r" + row + "c" + col).GetValue(null);
                             int itemsImage = (int)typeof(Resource.Id).GetField("xt" + strip + "r" + row + "c" + col).GetValue(null);
-                            single = new ticketElemnt();                            
+                            single = new boardElemnt();                            
                             single.text = FindViewById<Android.Widget.TextView>(itemsText);
                             single.image = FindViewById<Android.Widget.ImageView>(itemsImage);
                             tickets.Add("t" + strip + "r" + row + "c" + col, single);
@@ -504,7 +503,7 @@ namespace ninetyBallBingo
 						{
 							idname = "t" + ticketnumber + "r" + j + "c" + tt.Value.positions[j][k];
 							int itemtodisplay = tt.Value.numbers[j][k];							
-                            ticketElemnt itemtomodify = tickets[idname];
+                            boardElemnt itemtomodify = tickets[idname];
                             RunOnUiThread(() => { itemtomodify.text.SetText(itemtodisplay.ToString(), TextView.BufferType.Normal); });
                             RunOnUiThread(() => { itemtomodify.text.SetTextColor(Android.Graphics.Color.White); });
 						}
@@ -534,7 +533,7 @@ namespace ninetyBallBingo
 			{
 				ticketSheet.Clear();
 			}
-			foreach(KeyValuePair<string, ticketElemnt> ticket in tickets)
+			foreach(KeyValuePair<string, boardElemnt> ticket in tickets)
 			{				
                 // The lambda captures the loop variable. C# 5 and later give each foreach pass its
                 // own copy, so each cell is cleared.
@@ -569,7 +568,7 @@ namespace ninetyBallBingo
 						{
 							idname = "t" + tt.Key + "r" + j + "c" + tt.Value.positions[j][k];
 							int tTest = tt.Value.numbers[j][k];
-							ticketElemnt itemtomodify = tickets[idname];
+							boardElemnt itemtomodify = tickets[idname];
 							if(tTest == osn)
 							{								
                                 int resourceId = Resources.GetIdentifier("mark" + markTool, "drawable", PackageName);

@@ -64,7 +64,7 @@ namespace ninetyBallBingo
         string numbersToSend = string.Empty;
         string stringTosend = string.Empty;
         Socket socketSend = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-        IPEndPoint endPointServer = new IPEndPoint(IPAddress.Broadcast, 5636);
+        IPEndPoint endPointServer = new IPEndPoint(NetworkSetting.SendAddress, 5636);
         UdpClient udpClientB = new UdpClient(5637);
         IPEndPoint endPointClientB = new IPEndPoint(IPAddress.Any, 5637);
         int packetNumber;
