@@ -64,7 +64,11 @@ namespace ninetyBallBingo.Tests
         }
 
         /// <summary>Stops the screen's sender and receiver, as its back key does.</summary>
-        public void Dispose() => Opened?.OnBackPressed();
+        public void Dispose()
+        {
+            Opened?.OnBackPressed();
+            Opened = null;
+        }
 
         void Open(string command)
         {
@@ -90,17 +94,14 @@ namespace ninetyBallBingo.Tests
                 client.Send(Encoding.ASCII.GetBytes(packet), packet.Length, "127.0.0.1", port);
         }
 
-        /// <summary>The first packet that arrives on the client and holds the text.</summary>
+        /// <summary>The first packet within five seconds that arrives on the client and holds the text.</summary>
         public static string Receive(UdpClient client, string text)
         {
             client.Client.ReceiveTimeout = 5000;
             var from = new System.Net.IPEndPoint(System.Net.IPAddress.Any, 0);
-            while (true)
-            {
-                string packet = Encoding.ASCII.GetString(client.Receive(ref from));
-                if (packet.Contains(text))
-                    return packet;
-            }
+            string packet = null;
+            Assert.True(Until(() => (packet = Encoding.ASCII.GetString(client.Receive(ref from))).Contains(text)));
+            return packet;
         }
     }
 }
