@@ -72,9 +72,9 @@ namespace Android
             lock (Ui)
             {
                 string[] words = line.Trim().Split(new[] { ' ' }, 3);
-                string answer = Run(words);
-                if (answer == "quit")
+                if (line.Trim() == "quit")
                     return false;
+                string answer = Run(words);
                 screen.Write(answer != null ? answer + "\n" : Screen());
                 return true;
             }
@@ -121,8 +121,6 @@ namespace Android
                     return "no tab " + words[1] + " on this screen";
                 case "look/":
                     return null;
-                case "quit/":
-                    return "quit";
                 default:
                     return Help;
             }
