@@ -26,14 +26,13 @@ namespace Android.App
 
         public Intent Intent { get; internal set; }
         public ActionBar ActionBar => actionBar ?? (actionBar = new ActionBar());
-        public LayoutInflater LayoutInflater => new LayoutInflater(this);
         internal View Content => content;
         internal ActionBar Tabs => actionBar;
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         internal void Create() => OnCreate(null);
 
-        public void SetContentView(int layoutResID) => content = LayoutInflater.Inflate(layoutResID, null, false);
+        public void SetContentView(int layoutResID) => content = new LayoutInflater(this).Inflate(layoutResID, null, false);
         public View FindViewById(int id) => content?.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
         public void Finish() => Device.Finish(this);

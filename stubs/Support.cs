@@ -51,12 +51,6 @@ namespace Android.Support.V4.View
             set { adapter = value; Populate(); }
         }
 
-        public int CurrentItem
-        {
-            get => current;
-            set => SetCurrentItem(value, true);
-        }
-
         public void SetOnPageChangeListener(IOnPageChangeListener listener) => this.listener = listener;
 
         public void SetCurrentItem(int item, bool smoothScroll)
