@@ -160,7 +160,10 @@ namespace Android
         public string Shows(string id)
         {
             lock (Ui)
-                return Find(id).Key == null ? null : Item(Find(id));
+            {
+                var seen = Find(id);
+                return seen.Key == null ? null : Item(seen);
+            }
         }
 
         /// <summary>Text in quotes, [image] or (items), then disabled and hidden as they apply.</summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net.Sockets;
 using System.Text;
@@ -54,9 +55,9 @@ namespace ninetyBallBingo.Tests
         public int Number(string id) => int.Parse(Shows(id).Trim('"'));
 
         /// <summary>The number in each cell of a ticket's row that shows one, keyed by column.</summary>
-        public System.Collections.Generic.Dictionary<int, int> Row(int ticket, int row)
+        public Dictionary<int, int> Row(int ticket, int row)
         {
-            var numbers = new System.Collections.Generic.Dictionary<int, int>();
+            var numbers = new Dictionary<int, int>();
             for (int col = 1; col < 10; col++)
                 if (Shows("tt" + ticket + "r" + row + "c" + col) != "")
                     numbers[col] = Number("tt" + ticket + "r" + row + "c" + col);
