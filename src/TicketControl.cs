@@ -278,8 +278,7 @@ namespace ninetyBallBingo
 		#region On back pressed event
 		public override void OnBackPressed()
 		{
-			// Stops the receive thread and the sender but does not call base, so the back key does
-			// not close the screen by itself.
+			// Stops the receive thread and the sender, then closes the screen.
 			receiveThread.Abort();
 			if (tTimer != null)
 			{
@@ -289,7 +288,15 @@ namespace ninetyBallBingo
 				}
 				tTimer.Dispose();
 			}
+			base.OnBackPressed();
         }
+
+		protected override void OnDestroy()
+		{
+			udpClient.Close();
+			socketSendT.Close();
+			base.OnDestroy();
+		}
 		#endregion
 		
 		#region Receive data thread
@@ -308,9 +315,7 @@ namespace ninetyBallBingo
                         if (receivedBytes.Length > 0)
 						{
 							string receivedData = Encoding.ASCII.GetString(receivedBytes);
-							// Packet format is "packetNumber|command|payload". A packet with no
-							// '|' throws on reData[1] and falls to the outer catch, which ends the
-							// loop for good.
+							// Packet format is "packetNumber|command|payload".
 							string[] reData = receivedData.Split(new char[] { '|' });
 							string commandString = reData[1];
 							
@@ -326,16 +331,14 @@ namespace ninetyBallBingo
                                     case "Generate":
                                         clearTickets();
                                         generateTickets();
-                                        // This runs on the receive thread, not through
-                                        // RunOnUiThread as the other view changes here do.
-                                        _marker.Enabled = false;
+                                        RunOnUiThread(() => { _marker.Enabled = false; });
                                         break;
                                     #endregion	
                                     
                                     #region Earlier data cleared
                                     case "Clear":
                                         clearTickets();
-                                        _marker.Enabled = true;
+                                        RunOnUiThread(() => { _marker.Enabled = true; });
                                         break;
                                     #endregion
 
@@ -436,6 +439,14 @@ namespace ninetyBallBingo
 						// A socket error ends the loop, and nothing restarts it. After that, this
 						// screen receives no more packets.
 						break;
+					}
+					catch (IndexOutOfRangeException)
+					{
+						// A packet without all its fields is dropped.
+					}
+					catch (FormatException)
+					{
+						// So is one whose packet number is not a number.
 					}
 				}
 			}

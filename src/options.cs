@@ -380,7 +380,14 @@ namespace ninetyBallBingo
                 }
                 aTimer.Dispose();
             }
+            base.OnBackPressed();
+        }
 
+        protected override void OnDestroy()
+        {
+            udpClientB.Close();
+            socketSend.Close();
+            base.OnDestroy();
         }
         #region casting platform methods
 
@@ -472,7 +479,7 @@ namespace ninetyBallBingo
                             string stringData = Encoding.ASCII.GetString(buffer);
                             string[] packetData = stringData.Split(Convert.ToChar(";"));
                             string ticketnumber = packetData[1];
-                            if (ticketnumber == "-1")
+                            if (ticketnumber == "-1" || stringTosend.Contains("NewGame"))
                             {
                                 continue;
                             }
@@ -486,7 +493,7 @@ namespace ninetyBallBingo
                             {
                                 if (!item.Value.locked && w[item.Key - 1] == "1" && !item.Value.winners.Contains(ticketnumber))
                                 {
-                                    item.Value.winners.Add(ticketnumber);
+                                    RunOnUiThread(() => { item.Value.winners.Add(ticketnumber); });
 
 
                                     RunOnUiThread(() => { itemsAdapter1 = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1, gamePrizeList[1].winners); });
@@ -510,6 +517,10 @@ namespace ninetyBallBingo
                     catch (System.Net.Sockets.SocketException)
                     {
                         break;
+                    }
+                    catch (IndexOutOfRangeException)
+                    {
+                        // A packet without all its fields is dropped.
                     }
                 }
             }

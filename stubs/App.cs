@@ -31,6 +31,8 @@ namespace Android.App
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         internal void Create() => OnCreate(null);
+        protected virtual void OnDestroy() { }
+        internal void Destroy() => OnDestroy();
 
         public void SetContentView(int layoutResID) => content = new LayoutInflater(this).Inflate(layoutResID, null, false);
         public View FindViewById(int id) => content?.FindViewById(id);

@@ -189,7 +189,8 @@ namespace Android
         internal void Finish(Activity activity)
         {
             lock (Ui)
-                stack.Remove(activity);
+                if (stack.Remove(activity))
+                    activity.Destroy();
         }
 
         internal void Show(AlertDialog dialog) => this.dialog = dialog;

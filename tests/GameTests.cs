@@ -121,18 +121,13 @@ namespace ninetyBallBingo.Tests
         }
 
         [Fact]
-        public void BackKeyStopsTheCallersSenderAndReceiver()
+        public void BackKeyClosesTheCallerAndLetsGoOfItsPort()
         {
             using (var caller = Phone.Caller())
-            using (var player = Phone.Player("Sam"))
             {
-                NewGame(caller, player);
                 caller.Do("back");
-                caller.Do("tap drawButton");
-                Phone.Send(5637, "1;Zoe;0,0,1;1");
-                Assert.False(Phone.Until(() => player.Shows("last1") != "", 1));
-                caller.Do("tab 1");
-                Assert.Equal("", caller.Shows("prizeList3"));
+                Assert.IsType<Selection>(caller.Device.Top);
+                Assert.True(Phone.Free(5637));
             }
         }
 
@@ -182,7 +177,7 @@ namespace ninetyBallBingo.Tests
         }
 
         [Fact]
-        public void ReturnAsksFirstOnlyWhileAGameRuns()
+        public void ReturnAsksFirstOnlyWhileAGameRunsBackLeavesAtOnceAndBothLetGoOfThePort()
         {
             using (var player = Phone.Player("Sam"))
             {
@@ -195,19 +190,26 @@ namespace ninetyBallBingo.Tests
                 player.Do("tap IdReturn");
                 player.Do("dialog positive");
                 Assert.IsType<Selection>(player.Device.Top);
+                Assert.True(Phone.Free(5636));
             }
             using (var player = Phone.Player("Sam"))
             {
                 player.Do("tap IdReturn");
                 Assert.IsType<Selection>(player.Device.Top);
+                player.Do("tap btnTicketDevice");
+                player.Do("back");
+                Assert.IsType<Selection>(player.Device.Top);
+                Assert.True(Phone.Free(5636));
             }
         }
 
         [Fact]
-        public void GenerateAndClearPacketsMakeAndClearTicketsAndARepeatedNumberIsDropped()
+        public void GenerateAndClearPacketsMakeAndClearTicketsAndARepeatedOrMalformedNumberIsDropped()
         {
             using (var player = Phone.Player("Sam"))
             {
+                Phone.Send(5636, "6");
+                Phone.Send(5636, "x|Clear");
                 Phone.Send(5636, "7|Generate");
                 Assert.True(Phone.Until(() => player.Row(3, 3).Count == 5));
                 Assert.Equal("\"MARKER\" disabled", player.Shows("markerButton"));
@@ -237,13 +239,17 @@ namespace ninetyBallBingo.Tests
         }
 
         [Fact]
-        public void CallerIgnoresFreshTicketAndSeenClaimsAndLocksWonPrizesAtTheNextDraw()
+        public void CallerIgnoresFreshTicketEarlyAndSeenClaimsAndLocksWonPrizesAtTheNextDraw()
         {
             using (var caller = Phone.Caller())
             using (var fakePlayer = new UdpClient(5636))
             {
                 caller.Do("tap exitButton");
+                // A claim of the last game, sent before the player has the new game's packet.
+                Phone.Send(5637, "9;Max;1,1,1;1");
+                Assert.False(Phone.Until(() => caller.Shows("prizeList1") == "(Max)", 1));
                 caller.Do("tap drawButton");
+                Phone.Send(5637, "0");
                 Phone.Send(5637, "0;-1");
                 Phone.Send(5637, "1;Zoe;0,0,1;1");
                 Assert.Equal("3|Winner|1;Zoe;0,0,1;1", Phone.Receive(fakePlayer, "Winner"));

@@ -13,8 +13,7 @@ using Xunit;
 namespace ninetyBallBingo.Tests
 {
     /// <summary>
-    /// The app on a stand-in device, started as its start command starts it. The caller and the
-    /// player keep their UDP ports while they live, so a new phone first lets go of dropped ones.
+    /// The app on a stand-in device, started as its start command starts it.
     /// </summary>
     public sealed class Phone : IDisposable
     {
@@ -29,8 +28,6 @@ namespace ninetyBallBingo.Tests
 
         public Phone()
         {
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
             Device = new Device(typeof(Selection).Assembly, Screen);
             Device.Start();
         }
@@ -64,7 +61,7 @@ namespace ninetyBallBingo.Tests
             return numbers;
         }
 
-        /// <summary>Stops the screen's sender and receiver, as its back key does.</summary>
+        /// <summary>Leaves the screen with its back key.</summary>
         public void Dispose()
         {
             Opened?.OnBackPressed();
@@ -87,6 +84,24 @@ namespace ninetyBallBingo.Tests
                 Thread.Sleep(20);
             }
             return true;
+        }
+
+        /// <summary>Whether no socket holds the UDP port, as another app binding it would find.</summary>
+        public static bool Free(int port)
+        {
+            using (var socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+            {
+                socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
+                try
+                {
+                    socket.Bind(new System.Net.IPEndPoint(System.Net.IPAddress.Any, port));
+                    return true;
+                }
+                catch (SocketException)
+                {
+                    return false;
+                }
+            }
         }
 
         public static void Send(int port, string packet)
