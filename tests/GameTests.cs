@@ -106,7 +106,7 @@ namespace ninetyBallBingo.Tests
         }
 
         [Fact]
-        public void LeavingBeforeAFullHouseAsksFirst()
+        public void LeavingBeforeAFullHouseAsksFirstBackLeavesAtOnceAndBothLetGoOfThePort()
         {
             using (var caller = Phone.Caller())
             {
@@ -117,14 +117,8 @@ namespace ninetyBallBingo.Tests
                 Assert.Contains("dialog: Leave the game", caller.Device.Screen());
                 caller.Do("dialog positive");
                 Assert.IsType<Selection>(caller.Device.Top);
-            }
-        }
-
-        [Fact]
-        public void BackKeyClosesTheCallerAndLetsGoOfItsPort()
-        {
-            using (var caller = Phone.Caller())
-            {
+                Assert.True(Phone.Free(5637));
+                caller.Do("tap btnGeneratorDevice");
                 caller.Do("back");
                 Assert.IsType<Selection>(caller.Device.Top);
                 Assert.True(Phone.Free(5637));
