@@ -47,7 +47,7 @@ namespace ninetyBallBingo
                 if (!Directory.Exists(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath + "/NinetyBallTickets"))
                 {
                     pathStr = System.IO.Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, "NinetyBallTickets");
-                    DirectoryInfo di = Directory.CreateDirectory(pathStr);
+                    Directory.CreateDirectory(pathStr);
                 }
                 ticketNumber = 1;
                 // Pages 1 to 5 give TicketPage1.html to TicketPage5.html, and an existing file of
@@ -66,9 +66,9 @@ namespace ninetyBallBingo
                 alert.Show();
             };
             _bannerad = (AdView)FindViewById (Resource.Id.adView1);
-            adlistener blistener_nav = new adlistener ();
-            blistener_nav.AdLoaded += () => {};
-            _bannerad.AdListener = blistener_nav;
+            adlistener bannerListener = new adlistener ();
+            bannerListener.AdLoaded += () => {};
+            _bannerad.AdListener = bannerListener;
             AdWrapper.CustomBuild(_bannerad);
         }
 
@@ -78,7 +78,7 @@ namespace ninetyBallBingo
         /// </summary>
         private void generatePrintableTickets(int page)
         {
-            // Keys run 1 to 3 to match the n_ loops below, which index from 1.
+            // Keys run 1 to 3 to match the ticketKey loops below, which index from 1.
             ticketSheetP = new Dictionary<int, SingleTicket>();
             for(int i = 1; i < 4; i++)
             {
@@ -135,7 +135,7 @@ namespace ninetyBallBingo
                 outputFile.WriteLine("<body>");
                 // Each ticket is a grid of 3 rows by 9 columns. A position outside 1 to 9 never
                 // matches j and is not printed.
-                for (int n_ = 1; n_ < 4; n_++)
+                for (int ticketKey = 1; ticketKey < 4; ticketKey++)
                 {
                     outputFile.WriteLine("<p style=\"font-size:16px\" align=\"center\" >Ticket " + ticketNumber++ + "</p>");
                     outputFile.WriteLine("<table>");
@@ -146,11 +146,11 @@ namespace ninetyBallBingo
                         {
                             shown = false;
                             // Every entry whose position equals j writes its own cell.
-                            for (int e = 0; e < ticketSheetP[n_].positions[i].Count(); e++)
+                            for (int e = 0; e < ticketSheetP[ticketKey].positions[i].Count(); e++)
                             {
-                                if (ticketSheetP[n_].positions[i][e] == j)
+                                if (ticketSheetP[ticketKey].positions[i][e] == j)
                                 {
-                                    outputFile.WriteLine("\t\t<td><div>" + ticketSheetP[n_].numbers[i][e] + "</div></td>");
+                                    outputFile.WriteLine("\t\t<td><div>" + ticketSheetP[ticketKey].numbers[i][e] + "</div></td>");
                                     shown = true;
                                 }
                             }
@@ -186,8 +186,8 @@ namespace ninetyBallBingo
                     ticket.Value.positions[3].Sort();
                 }
                 shown = false;
-                // Runs exactly once, for n_ = 1.
-                for (int n_ = 1; n_ < 2; n_++)
+                // Runs exactly once, for ticketKey = 1.
+                for (int ticketKey = 1; ticketKey < 2; ticketKey++)
                 {
                     outputFile.WriteLine("<p style=\"font-size:16px\" align=\"center\" >Ticket " + ticketNumber++ + "</p>");
                     outputFile.WriteLine("<table>");
@@ -197,11 +197,11 @@ namespace ninetyBallBingo
                         for (int j = 1; j < 10; j++)
                         {
                             shown = false;
-                            for (int e = 0; e < ticketSheetP[n_].positions[i].Count(); e++)
+                            for (int e = 0; e < ticketSheetP[ticketKey].positions[i].Count(); e++)
                             {
-                                if (ticketSheetP[n_].positions[i][e] == j)
+                                if (ticketSheetP[ticketKey].positions[i][e] == j)
                                 {
-                                    outputFile.WriteLine("\t\t<td><div>" + ticketSheetP[n_].numbers[i][e] + "</div></td>");
+                                    outputFile.WriteLine("\t\t<td><div>" + ticketSheetP[ticketKey].numbers[i][e] + "</div></td>");
                                     shown = true;
                                 }
                             }
