@@ -267,9 +267,9 @@ namespace ninetyBallBingo
 
 			#region Admob banner
 			_bannerad = FindViewById<AdView>(Resource.Id.adView);
-			adlistener eadlistener = new adlistener();
-			eadlistener.AdLoaded += () => { };
-			_bannerad.AdListener = eadlistener;
+			adlistener bannerListener = new adlistener();
+			bannerListener.AdLoaded += () => { };
+			_bannerad.AdListener = bannerListener;
 			AdWrapper.CustomBuild(_bannerad);			
 			#endregion
 		}
@@ -562,10 +562,10 @@ namespace ninetyBallBingo
 		#region check received numbers
 		private void checkReceivedNumbers(string[] datapack)
 		{			
-			int osn = 0;
-			foreach(string os in datapack)
+			int calledNumber = 0;
+			foreach(string called in datapack)
 			{
-				osn = int.Parse(os);
+				calledNumber = int.Parse(called);
 				string idname = string.Empty;
 				foreach(KeyValuePair<int, SingleTicket> tt in ticketSheet)
 				{
@@ -578,16 +578,16 @@ namespace ninetyBallBingo
 						for(int k = 0; k < tt.Value.positions[j].Count(); k++)
 						{
 							idname = "t" + tt.Key + "r" + j + "c" + tt.Value.positions[j][k];
-							int tTest = tt.Value.numbers[j][k];
+							int cellNumber = tt.Value.numbers[j][k];
 							boardElemnt itemtomodify = tickets[idname];
-							if(tTest == osn)
+							if(cellNumber == calledNumber)
 							{								
                                 int resourceId = Resources.GetIdentifier("mark" + markTool, "drawable", PackageName);
                                 RunOnUiThread(() => { itemtomodify.image.SetImageResource(resourceId); });
 								// The matched number is removed from the row, which makes an empty
 								// row mean the row is complete. That is why replaying all the
 								// called numbers again on each packet does no harm.
-								int remitem = tt.Value.numbers[j].IndexOf(tTest);
+								int remitem = tt.Value.numbers[j].IndexOf(cellNumber);
 								tt.Value.numbers[j].RemoveAt(remitem);
 								tt.Value.positions[j].RemoveAt(remitem);
                             }
@@ -598,7 +598,7 @@ namespace ninetyBallBingo
 		}
 		#endregion
 		
-		#region check winnigns
+		#region check winnings
 		public class TicketWinnings
 		{
 			public bool rowWin;
