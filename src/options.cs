@@ -103,7 +103,7 @@ namespace ninetyBallBingo
                 View view = i.Inflate(Resource.Layout.option_drawn, v, false);
                 Button _drawbutton = view.FindViewById<Button>(Resource.Id.drawButton);
                 Button _bbutton = view.FindViewById<Button>(Resource.Id.BBButtton);
-                Button _exitbutton = view.FindViewById<Button>(Resource.Id.exitButton);
+                Button _newgamebutton = view.FindViewById<Button>(Resource.Id.exitButton);
 
                 numberDisplay = view.FindViewById<TextView>(Resource.Id.numberDisplaye);
                 numberDisplay1 = view.FindViewById<TextView>(Resource.Id.numberDisplaye1);
@@ -278,7 +278,7 @@ namespace ninetyBallBingo
                     }
                 };
 
-                _exitbutton.Click += (sender, en) =>
+                _newgamebutton.Click += (sender, en) =>
                 {
 					_boardTopNumber.Text = "NEW\nGAME";
 					_boardTopNumberS1.Text = "NEW\nGAME";
@@ -477,9 +477,9 @@ namespace ninetyBallBingo
                         if (buffer.Length > 0)
                         {
                             string stringData = Encoding.ASCII.GetString(buffer);
-                            string[] packetData = stringData.Split(Convert.ToChar(";"));
-                            string ticketnumber = packetData[1];
-                            if (ticketnumber == "-1" || stringTosend.Contains("NewGame"))
+                            string[] packetData = stringData.Split(';');
+                            string playerName = packetData[1];
+                            if (playerName == "-1" || stringTosend.Contains("NewGame"))
                             {
                                 continue;
                             }
@@ -488,12 +488,12 @@ namespace ninetyBallBingo
                                 continue;
                             }
                             tempPacketHolder.Add(packetData[0] + packetData[1]);
-                            string[] w = packetData[2].Split(Convert.ToChar(","));
+                            string[] pattern = packetData[2].Split(',');
                             foreach (KeyValuePair<int, GamePrize> item in gamePrizeList)
                             {
-                                if (!item.Value.locked && w[item.Key - 1] == "1" && !item.Value.winners.Contains(ticketnumber))
+                                if (!item.Value.locked && pattern[item.Key - 1] == "1" && !item.Value.winners.Contains(playerName))
                                 {
-                                    RunOnUiThread(() => { item.Value.winners.Add(ticketnumber); });
+                                    RunOnUiThread(() => { item.Value.winners.Add(playerName); });
 
 
                                     RunOnUiThread(() => { itemsAdapter1 = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1, gamePrizeList[1].winners); });
@@ -580,7 +580,7 @@ namespace ninetyBallBingo
                 randomGenerator.GetBytes(randomNumber);
             } while (!(randomNumber[0] >= min && randomNumber[0] < max));
 
-            return (int)randomNumber[0];
+            return randomNumber[0];
         }
 
         public int Next(int max)
